@@ -15,14 +15,14 @@ namespace Com.Garravik.MES.App
             PK_NAME = "part_id";
         }
 
-        public DataTable GetAllMessage(string aPartNO)
+        public DataTable GetAllMessage(string aWhere)
         {
             StringBuilder strSql = new StringBuilder(1024);
             strSql.Append("SELECT * FROM sys_part a inner join sys_exemption_list b on a.part_id=b.part_id  ");
 
-            if (!string.IsNullOrEmpty(aPartNO))
+            if (!string.IsNullOrEmpty(aWhere))
             {
-                strSql.Append(aPartNO);
+                strSql.Append(aWhere);
             }
             return _remotingProxy.GetDataTable(strSql.ToString());
         }
